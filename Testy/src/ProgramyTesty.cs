@@ -1,0 +1,78 @@
+using System;
+using System.Globalization;
+using Xunit;
+using static Testy.Uruchamianie;
+
+namespace Testy
+{
+    //Klasa ProgramyTesty uruchamia zbudowane programy konsolowe i sprawdza, co wypisują
+    public class ProgramyTesty
+    {
+        [Fact]
+        public void PracaZeSlownikamiWypisujeSlowaIDefinicjeLong()
+        {
+            var (wyjscie, _) = Uruchom("PracaZeSlownikami");
+
+            Assert.StartsWith("Slowa kluczowe i ich definicje\n", wyjscie);
+            Assert.Contains(" int: typ liczb calkowitych (32-bity)\n", wyjscie);
+            Assert.Contains(" long: typ liczb calkowitych (64-bity)\n", wyjscie);
+            Assert.Contains(" float: Liczby zmiennoprzecinkowe pojedynczej precyzji\n", wyjscie);
+            Assert.EndsWith("Definicja slowa kluczowego 'long' to: typ liczb calkowitych (64-bity)\n", wyjscie);
+        }
+
+        [Fact]
+        public void RzutowanieKonwersjaWypisujeWynikiIKonczySieFormatException()
+        {
+            var (wyjscie, bledy) = Uruchom("RzutowanieKonwersja");
+
+            var pl = new CultureInfo("pl-PL");
+            var urodziny = new DateTime(1980, 6, 4);
+            Assert.Equal("9\nMam 27 lat.\n"
+                + $"Urodziny mam {urodziny.ToString(pl)}.\n"
+                + $"Urodziny mam {urodziny.ToString("D", pl)}.\n", wyjscie);
+            Assert.Contains("System.FormatException", bledy);
+        }
+
+        [Fact]
+        public void DotNetCoreWszedzieWitaSie()
+        {
+            Assert.Equal("Moge dzialac wszedzie!\n", Uruchom("DotNetCoreWszedzie").Wyjscie);
+        }
+
+        [Fact]
+        public void PracaZLiczbamiWyrownujeLiczbyDoPrawejZSeparatorami()
+        {
+            var (wyjscie, _) = Uruchom("PracaZLiczbami");
+
+            Assert.Equal("18,446,744,073,709,551,615".PadLeft(40) + "\n"
+                + "123,456,789,012,345,678,901,234,567,890".PadLeft(40) + "\n", wyjscie);
+        }
+
+        [Fact]
+        public void ZadaniaZagniezdzoneZewnetrzneKonczySiePoWewnetrznym()
+        {
+            var (wyjscie, _) = Uruchom("ZadaniaZagniezdzoneIPotomne", "\n");
+
+            Assert.Equal("Uruchamiam zewnętrzne zadanie...\n"
+                + "Uruchamiam wewnętrzne zadanie...\n"
+                + "Wewnętrzne zadanie zakończone.\n"
+                + "Zewnętrzne zadanie zakończone.\n"
+                + "Naciśnij klawisz ENTER aby zakończyć.\n", wyjscie);
+        }
+
+        [Theory]
+        [InlineData("Jan", "30")]
+        [InlineData("", "")]
+        public void ZmienneWypisujaLiczbyCenyIPowitanie(string imie, string wiek)
+        {
+            var (wyjscie, _) = Uruchom("Zmienne", $"{imie}\n{wiek}\n");
+
+            string liczby = "Polska ma 38000000 mieszkańców. \n"
+                + "Polska ma 38,000,000 mieszkańców. \n"
+                + "1.88kg Jabłka kosztuje $4.99\n";
+            Assert.Equal(liczby + liczby
+                + "Wpisz swoje imię i naciśnij ENTER: Podaj swój wiek i naciśnij ENTER: "
+                + $"Cześć {imie}, dobrze wyglądasz jak na {wiek} lat.\n", wyjscie);
+        }
+    }
+}
