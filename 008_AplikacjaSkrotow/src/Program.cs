@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using BibliotekaKryptograficzna;
 
 namespace AplikacjaSkrotow {
     class Program {
