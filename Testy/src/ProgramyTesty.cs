@@ -1,5 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.Globalization;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using Xunit;
 using static Testy.Uruchamianie;
 
@@ -46,6 +52,43 @@ namespace Testy
 
             Assert.Equal("18,446,744,073,709,551,615".PadLeft(40) + "\n"
                 + "123,456,789,012,345,678,901,234,567,890".PadLeft(40) + "\n", wyjscie);
+        }
+
+        [Fact]
+        public void AsynchronicznaKonsolaWypisujeRozmiarStronyZSerweraZastepczego()
+        {
+            string stubs = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "..", "stubs"));
+            var wolnyPort = new TcpListener(IPAddress.Loopback, 0);
+            wolnyPort.Start();
+            int port = ((IPEndPoint)wolnyPort.LocalEndpoint).Port;
+            wolnyPort.Stop();
+
+            using var serwer = Process.Start("python3", new[] { Path.Combine(stubs, "serwer_stron.py"), port.ToString() });
+            try
+            {
+                for (int proba = 0; proba < 100; proba++)
+                {
+                    try
+                    {
+                        using var klient = new TcpClient("127.0.0.1", port);
+                        break;
+                    }
+                    catch (SocketException)
+                    {
+                        Thread.Sleep(100);
+                    }
+                }
+
+                var (wyjscie, _) = Uruchom("AsynchronicznaKonsola", "",
+                    new Dictionary<string, string> { ["http_proxy"] = $"http://127.0.0.1:{port}" });
+
+                long bajty = new FileInfo(Path.Combine(stubs, "www.apple.com.html")).Length;
+                Assert.Equal($"Strona główna Apple składa się z {bajty.ToString("N0", new CultureInfo("en-US"))} bajtów.\n", wyjscie);
+            }
+            finally
+            {
+                serwer.Kill();
+            }
         }
 
         [Fact]
