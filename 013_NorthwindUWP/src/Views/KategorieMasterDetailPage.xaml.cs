@@ -14,6 +14,12 @@ namespace NorthwindUWP.Views
         /// </summary>
         private KategorieMasterDetailViewModel ViewModel => DataContext as KategorieMasterDetailViewModel;
 
+        public KategorieMasterDetailPage()
+        {
+            InitializeComponent();
+            Loaded += KategorieMasterDetailPage_Loaded;
+        }
+
         private async void KategorieMasterDetailPage_Loaded(object sender, RoutedEventArgs e)
         {
             // The control's current ViewState goes to the view model while loading the data.
