@@ -9,15 +9,10 @@ namespace NorthwindUWP.ViewModels
     public class KlienciMapViewModel : ViewModelBase
     {
         // Warsaw: the map's center when the device's position can't be had.
-        private readonly BasicGeoposition _domyslnaPozycja = new BasicGeoposition { Latitude = 52.2297, Longitude = 21.0122 };
+        private static readonly Geopoint DomyslnyPunkt = new Geopoint(new BasicGeoposition { Latitude = 52.2297, Longitude = 21.0122 });
 
         private double _zoomLevel = 12;
-        private Geopoint _center;
-
-        public KlienciMapViewModel()
-        {
-            Center = new Geopoint(_domyslnaPozycja);
-        }
+        private Geopoint _center = DomyslnyPunkt;
 
         public double ZoomLevel
         {
@@ -37,7 +32,7 @@ namespace NorthwindUWP.ViewModels
         /// </summary>
         public async Task InitializeAsync(MapControl map)
         {
-            Center = new Geopoint(_domyslnaPozycja);
+            Center = DomyslnyPunkt;
             if (await Geolocator.RequestAccessAsync() == GeolocationAccessStatus.Allowed)
             {
                 try
