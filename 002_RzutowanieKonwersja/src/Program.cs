@@ -26,7 +26,14 @@ namespace RzutowanieKonwersja
             Console.WriteLine($"Urodziny mam {d}.");
             Console.WriteLine($"Urodziny mam {d:D}."); // {0:D} Dzień słownie
             // Metoda Parse() rzuca wyjątek dla wartości, które nie są konwertowalne do danego typu.
-            int z = Int32.Parse("abc");
+            try
+            {
+                int z = Int32.Parse("abc");
+            }
+            catch (FormatException e)
+            {
+                Console.WriteLine(e.Message);
+            }
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Testy
         }
 
         [Fact]
-        public void RzutowanieKonwersjaWypisujeWynikiIKonczySieFormatException()
+        public void RzutowanieKonwersjaWypisujeWynikiIKomunikatFormatException()
         {
             var (wyjscie, bledy) = Uruchom("RzutowanieKonwersja");
 
@@ -35,8 +35,9 @@ namespace Testy
             var urodziny = new DateTime(1980, 6, 4);
             Assert.Equal("9\nMam 27 lat.\n"
                 + $"Urodziny mam {urodziny.ToString(pl)}.\n"
-                + $"Urodziny mam {urodziny.ToString("D", pl)}.\n", wyjscie);
-            Assert.Contains("System.FormatException", bledy);
+                + $"Urodziny mam {urodziny.ToString("D", pl)}.\n"
+                + Assert.Throws<FormatException>(() => Int32.Parse("abc")).Message + "\n", wyjscie);
+            Assert.Empty(bledy);
         }
 
         [Fact]
