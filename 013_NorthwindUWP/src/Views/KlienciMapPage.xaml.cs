@@ -1,9 +1,13 @@
+using NorthwindUWP.ViewModels;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Navigation;
+
 namespace NorthwindUWP.Views
 {
     /// <summary>
     /// KlienciMapPage
     /// </summary>
-    public sealed partial class KlienciMapPage : global::Windows.UI.Xaml.Controls.Page
+    public sealed partial class KlienciMapPage : Page
     {
         /// <summary>
         /// Gets an instance of the KlienciMapViewModel.
@@ -11,11 +15,11 @@ namespace NorthwindUWP.Views
         /// <value>
         /// An instance of the KlienciMapViewModel.
         /// </value>
-        private global::NorthwindUWP.ViewModels.KlienciMapViewModel ViewModel
+        private KlienciMapViewModel ViewModel
         {
             get
             {
-                return this.DataContext as global::NorthwindUWP.ViewModels.KlienciMapViewModel;
+                return this.DataContext as KlienciMapViewModel;
             }
         }
         /// <summary>
@@ -30,7 +34,7 @@ namespace NorthwindUWP.Views
         /// Called when the page is navigated to.
         /// </summary>
         /// <param name="e">Event data that describes how this page was reached.</param>
-        protected async override void OnNavigatedTo(global::Windows.UI.Xaml.Navigation.NavigationEventArgs e)
+        protected async override void OnNavigatedTo(NavigationEventArgs e)
         {
             await this.ViewModel.InitializeAsync(this.mapControl);
         }
@@ -41,7 +45,7 @@ namespace NorthwindUWP.Views
         /// <param name="e">
         /// Event data that describes how this page was navigated to.
         /// </param>
-        protected override void OnNavigatedFrom(global::Windows.UI.Xaml.Navigation.NavigationEventArgs e)
+        protected override void OnNavigatedFrom(NavigationEventArgs e)
         {
             this.ViewModel.Cleanup();
         }
